@@ -1,0 +1,9 @@
+namespace Monetization.Payments.PaymentExperiment
+{
+    /// <summary>
+    /// The price experiment chosen for one payment.
+    /// </summary>
+    public class PaymentExperiment
+    {
+    }
+}
