@@ -1,5 +1,3 @@
-using System.Runtime.Remoting.Contexts;
-
 namespace Monetization.Payments.PaymentExperiment
 {
 	/// <summary>
